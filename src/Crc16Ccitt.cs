@@ -3,6 +3,14 @@ using System.Text;
 
 namespace NW
 {
+    /// <summary>
+    /// Start value of the CRC register. YMODEM starts from zero.
+    /// </summary>
+    enum InitialCrcValue
+    {
+        Zeros = 0
+    }
+
     class Crc16Ccitt
     {
         /// <summary>

@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace NW.Tests
+{
+    /// <summary>
+    /// The sender against lrzsz's `rb --ymodem` as the receiving module.
+    /// </summary>
+    public class YmodemTests : IDisposable
+    {
+        const string Port = "/dev/ttyUSB91";
+        readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+        readonly Process receiver;
+        readonly List<int> progress = new List<int>();
+        readonly List<bool> results = new List<bool>();
+        readonly Ymodem ymodem = new Ymodem();
+
+        public YmodemTests()
+        {
+            Directory.CreateDirectory(Path.Combine(dir, "in"));
+            // The shell keeps the line open after rb ends, so that rb's last answer gets through.
+            receiver = Rig.Socat(Port, "rb --ymodem --overwrite; echo $? > ../rb.status; sleep 60", Path.Combine(dir, "in"));
+            ymodem.portName = Port;
+            ymodem.baudRate = 115200;
+            ymodem.path = Path.Combine(dir, "firmware.bin");
+            ymodem.NowDownloadProgressEvent += (sender, e) => progress.Add((int)sender);
+            ymodem.DownloadResultEvent += (sender, e) => results.Add((bool)sender);
+        }
+
+        public void Dispose()
+        {
+            Rig.Stop(receiver);
+            Directory.Delete(dir, true);
+        }
+
+        byte[] WriteFile(int size)
+        {
+            var data = new byte[size];
+            new Random(size).NextBytes(data);
+            File.WriteAllBytes(ymodem.path, data);
+            return data;
+        }
+
+        /// <summary>
+        /// rb's exit status, once it has ended.
+        /// </summary>
+        string ReceiverStatus()
+        {
+            string status = Path.Combine(dir, "rb.status");
+            for (int i = 0; i < 100 && !File.Exists(status); i++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+            return File.ReadAllText(status).Trim();
+        }
+
+        [Fact]
+        public void FileArrivesWhole()
+        {
+            byte[] data = WriteFile(5000);
+            ymodem.YmodemUploadFile(YModemType.YModem_1K, 0);
+            Assert.Equal(new[] { true }, results);
+            Assert.Equal(new[] { 20, 40, 60, 80, 100 }, progress);
+            Assert.Equal("0", ReceiverStatus());
+            Assert.Equal(data, File.ReadAllBytes(Path.Combine(dir, "in", "firmware.bin")));
+        }
+
+        [Fact]
+        public void StopCancelsTheTransfer()
+        {
+            WriteFile(300000);
+            ymodem.NowDownloadProgressEvent += (sender, e) => ymodem.YmodemUploadFileStop();
+            ymodem.YmodemUploadFile(YModemType.YModem_1K, 0);
+            Assert.Equal(new[] { false }, results);
+            Assert.Single(progress);
+            Assert.NotEqual("0", ReceiverStatus());
+        }
+    }
+}
