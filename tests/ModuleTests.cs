@@ -1,0 +1,163 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace NW.Tests
+{
+    /// <summary>
+    /// The window against a fresh module stand-in (stubs/module.py), the port opened at 2400.
+    /// </summary>
+    public class ModuleTests : IDisposable
+    {
+        const string Port = "/dev/ttyUSB90";
+        readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+        readonly Process module;
+        readonly Form1 form;
+
+        public ModuleTests()
+        {
+            module = Rig.Socat(Port, "env MODULE_LOG=module.log python3 " + Path.Combine(Rig.Root, "stubs", "module.py"), dir);
+            form = Rig.Show();
+            Rig.Raise(Box("Uart_Com"), "OnClick", EventArgs.Empty);
+            Assert.Contains(Port, Box("Uart_Com").Items.Cast<string>());
+            Box("Uart_Com").SelectedItem = Port;
+            Box("Uart_Stop_CB").SelectedIndex = 0;
+            Rig.Click(form, "Uart_Bt");
+            Assert.Equal("关闭串口", Text("Uart_Bt"));
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            Rig.Stop(module);
+            Directory.Delete(dir, true);
+        }
+
+        ComboBox Box(string name)
+        {
+            return Rig.Find<ComboBox>(form, name);
+        }
+
+        string Text(string name)
+        {
+            return Rig.Find<Control>(form, name).Text;
+        }
+
+        /// <summary>
+        /// Empties the box and reads it, after a user's pause that lets earlier answers arrive.
+        /// </summary>
+        void Read(string button, string box)
+        {
+            System.Threading.Thread.Sleep(300);
+            var control = Rig.Find<Control>(form, box);
+            if (control is ComboBox)
+            {
+                ((ComboBox)control).SelectedIndex = -1;
+            }
+            control.Text = "";
+            Rig.Click(form, button);
+        }
+
+        string ModuleLog()
+        {
+            System.Threading.Thread.Sleep(300);
+            return File.ReadAllText(Path.Combine(dir, "module.log"));
+        }
+
+        [Fact]
+        public void PortClosesAndOpensAgain()
+        {
+            Rig.Click(form, "Uart_Bt");
+            Assert.Equal("打开串口", Text("Uart_Bt"));
+            Rig.Click(form, "Uart_Bt");
+            Assert.Equal("关闭串口", Text("Uart_Bt"));
+        }
+
+        [Fact]
+        public void ReadButtonsFillTheirBoxes()
+        {
+            Read("region_read", "region_cb");
+            Assert.Equal("EU868", Text("region_cb"));
+            Read("devaddr_read", "devaddr_txt");
+            Assert.Equal("00000001", Text("devaddr_txt"));
+            Assert.Contains("Success", Text("MSG"));
+        }
+
+        [Fact]
+        public void ReadAllFillsEveryBox()
+        {
+            Rig.Click(form, "Read_Cmd");
+            var expected = new[]
+            {
+                "baud_cb=9600", "parity_cb=8N1", "loglevel_cb=CLOSE", "region_cb=EU868", "cclass_cb=CLASS A",
+                "dutycycle_cb=CLOSE", "ctxp_cb=17dBm", "cappeui_txt=0000000000000000", "cdeveui_txt=0000000000000001",
+                "appkey_txt=00000000000000000000000000000000", "devaddr_txt=00000001",
+                "appskey_txt=00000000000000000000000000000000", "nwkskey_txt=00000000000000000000000000000000",
+                "nwkid_txt=0", "freqbandmask_txt=0001", "cadr_cb=OPEN", "rate_cb=SF12 BW125", "jn1dl_txt=5", "jn2dl_txt=6"
+            };
+            Assert.Equal(expected, expected.Select(e => e.Split('=')[0] + "=" + Text(e.Split('=')[0])));
+        }
+
+        [Fact]
+        public void WritesChangeTheModule()
+        {
+            Box("region_cb").SelectedIndex = 7;
+            Rig.Click(form, "region_write");
+            Rig.Find<Control>(form, "devaddr_txt").Text = "26011BDA";
+            Rig.Click(form, "devaddr_write");
+            Read("region_read", "region_cb");
+            Read("devaddr_read", "devaddr_txt");
+            Assert.Equal("US915", Text("region_cb"));
+            Assert.Equal("26011BDA", Text("devaddr_txt"));
+            Assert.Contains("< AT+REGION=8", ModuleLog());
+        }
+
+        [Fact]
+        public void ResetGoesBackToSavedAndRestoreToFactory()
+        {
+            Box("region_cb").SelectedIndex = 7;
+            Rig.Click(form, "region_write");
+            Rig.Click(form, "Save_Cmd");
+            Box("region_cb").SelectedIndex = 0;
+            Rig.Click(form, "region_write");
+            Rig.Click(form, "FR");
+            Read("region_read", "region_cb");
+            Assert.Equal("US915", Text("region_cb"));
+            Rig.Click(form, "RE");
+            Read("region_read", "region_cb");
+            Assert.Equal("EU868", Text("region_cb"));
+        }
+
+        [Fact]
+        public void CommandsReachTheModule()
+        {
+            Box("join_cb1").SelectedIndex = 1;
+            Box("join_cb2").SelectedIndex = 0;
+            foreach (string button in new[] { "join_link", "Local_Time", "Link_Check" })
+            {
+                Rig.Click(form, button);
+            }
+            // The version and type buttons stand on the firmware tab.
+            Rig.Find<TabControl>(form, "cmd_tb").SelectedIndex = 1;
+            Rig.Click(form, "fwcode");
+            Rig.Click(form, "devtype");
+            string log = ModuleLog();
+            foreach (string line in new[] { "< AT+CJOIN=1:0\n> OK", "< AT+LTIME=?\n> OK", "< AT+LINKC\n> OK", "> STANDIN-1.0", "> LORAWAN-STANDIN" })
+            {
+                Assert.Contains(line, log);
+            }
+        }
+
+        [Fact]
+        public void ClearEmptiesTheLog()
+        {
+            Rig.Click(form, "region_read");
+            Assert.NotEqual("", Text("MSG"));
+            Rig.ClickLink(form, "Clear");
+            Assert.Equal("", Text("MSG"));
+        }
+    }
+}
