@@ -158,7 +158,7 @@ namespace NW
                 {
                     Uart_Bt.Text = "Open Uart";
                     serialPort1.Close();
-                    MessageBox.Show(ex.Message + str[1]);
+                    MessageBox.Show(ex.Message + str[0]);
                 }
             }
 
