@@ -32,7 +32,7 @@ namespace NW.Tests
         public void Dispose()
         {
             form.Dispose();
-            Rig.Stop(module);
+            Rig.Stop(module, Port);
             Directory.Delete(dir, true);
         }
 

@@ -40,13 +40,17 @@ namespace NW.Tests
             return process;
         }
 
-        public static void Stop(Process process)
+        /// <summary>
+        /// Ends socat and takes its link away, which a killed socat leaves behind.
+        /// </summary>
+        public static void Stop(Process process, string port)
         {
             if (!process.HasExited)
             {
                 process.Kill();
             }
             process.WaitForExit();
+            File.Delete(port);
         }
 
         public static T Find<T>(Form form, string name) where T : Control

@@ -32,7 +32,7 @@ namespace NW.Tests
 
         public void Dispose()
         {
-            Rig.Stop(receiver);
+            Rig.Stop(receiver, Port);
             Directory.Delete(dir, true);
         }
 
