@@ -70,13 +70,13 @@ namespace NW
                 int size = type == YModemType.YModem_1K ? 1024 : 128;
 
                 // Block 0 holds the file's name, a zero byte and its size in decimal.
-                WaitFor(60, C);
+                WaitForC(60);
                 byte[] header = new byte[128];
                 byte[] info = Encoding.ASCII.GetBytes(Path.GetFileName(path) + "\0" + data.Length);
                 info.CopyTo(header, 0);
                 SendBlock(SOH, 0, header);
 
-                WaitFor(10, C);
+                WaitForC(10);
                 int blocks = (data.Length + size - 1) / size;
                 for (int i = 0; i < blocks; i++)
                 {
@@ -99,11 +99,12 @@ namespace NW
                     port.Write(new byte[] { EOT }, 0, 1);
                 }
                 while (WaitFor(10, ACK, NAK) != ACK);
-
-                // An empty block 0 ends the batch.
-                WaitFor(10, C);
-                SendBlock(SOH, 0, new byte[128]);
+                // The receiver has the whole file once it acknowledges EOT.
                 result = true;
+
+                // An empty block 0 ends the batch; a receiver that ends with it may not answer.
+                WaitForC(10);
+                SendBlock(SOH, 0, new byte[128], 1);
             }
             catch (Exception)
             {
@@ -138,9 +139,9 @@ namespace NW
 
         /// <summary>
         /// Sends one block, number and complement first and CRC-16 high byte last, again on NAK or
-        /// silence.
+        /// silence, up to tries times.
         /// </summary>
-        private void SendBlock(byte head, int number, byte[] data)
+        private void SendBlock(byte head, int number, byte[] data, int tries = 10)
         {
             byte[] frame = new byte[data.Length + 5];
             frame[0] = head;
@@ -150,13 +151,12 @@ namespace NW
             ushort sum = crc.ComputeChecksum(data, data.Length);
             frame[frame.Length - 2] = (byte)(sum >> 8);
             frame[frame.Length - 1] = (byte)sum;
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < tries; i++)
             {
                 port.Write(frame, 0, frame.Length);
                 try
                 {
-                    // A 'C' asks for the block again, as a NAK does.
-                    if (WaitFor(10, ACK, NAK, C) == ACK)
+                    if (WaitFor(10, ACK, NAK) == ACK)
                     {
                         return;
                     }
@@ -166,6 +166,16 @@ namespace NW
                 }
             }
             throw new IOException("Block " + number + " was not acknowledged");
+        }
+
+        /// <summary>
+        /// Waits for the receiver's 'C', then gives it a moment: a receiver may clear its input
+        /// right after sending the 'C', and would lose a block sent at once.
+        /// </summary>
+        private void WaitForC(int seconds)
+        {
+            WaitFor(seconds, C);
+            Thread.Sleep(100);
         }
 
         /// <summary>

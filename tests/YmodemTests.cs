@@ -21,8 +21,9 @@ namespace NW.Tests
         public YmodemTests()
         {
             Directory.CreateDirectory(Path.Combine(dir, "in"));
-            // The shell keeps the line open after rb ends, so that rb's last answer gets through.
-            receiver = Rig.Socat(Port, "rb --ymodem --overwrite; echo $? > ../rb.status; sleep 60", Path.Combine(dir, "in"));
+            // rb's messages go to a file, not to the test host's output. The shell keeps the line
+            // open after rb ends, so that rb's last answer gets through.
+            receiver = Rig.Socat(Port, "rb --ymodem --overwrite 2>../rb.log; echo $? > ../rb.status; sleep 60", Path.Combine(dir, "in"));
             ymodem.portName = Port;
             ymodem.baudRate = 115200;
             ymodem.path = Path.Combine(dir, "firmware.bin");
