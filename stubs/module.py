@@ -30,7 +30,7 @@ current = dict(FACTORY)
 
 
 def answer(line):
-    """The reply to one line, without its line end."""
+    """The answer to one line received (without its line end)."""
     global current, saved
     if line == "AT+CSAVE":
         saved = dict(current)
