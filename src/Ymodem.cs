@@ -106,7 +106,7 @@ namespace NW
                 WaitForC(10);
                 SendBlock(SOH, 0, new byte[128], 1);
             }
-            catch (Exception)
+            catch (Exception) when (!result)
             {
                 try
                 {
@@ -118,6 +118,11 @@ namespace NW
                 {
                     // The port did not open, or the line takes nothing more.
                 }
+            }
+            catch (Exception)
+            {
+                // The file was taken: a receiver that has ended after it gets no CAN CAN, which
+                // would stay on the line ahead of the module's next command.
             }
             finally
             {

@@ -13,7 +13,7 @@ namespace NW.Tests
     {
         const string Port = "/dev/ttyUSB91";
         readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-        readonly Process receiver;
+        Process receiver;
         readonly List<int> progress = new List<int>();
         readonly List<bool> results = new List<bool>();
         readonly Ymodem ymodem = new Ymodem();
@@ -21,9 +21,6 @@ namespace NW.Tests
         public YmodemTests()
         {
             Directory.CreateDirectory(Path.Combine(dir, "in"));
-            // rb's messages go to a file, not to the test host's output. The shell keeps the line
-            // open after rb ends, so that rb's last answer gets through.
-            receiver = Rig.Socat(Port, "rb --ymodem --overwrite 2>../rb.log; echo $? > ../rb.status; sleep 60", Path.Combine(dir, "in"));
             ymodem.portName = Port;
             ymodem.baudRate = 115200;
             ymodem.path = Path.Combine(dir, "firmware.bin");
@@ -35,6 +32,15 @@ namespace NW.Tests
         {
             Rig.Stop(receiver, Port);
             Directory.Delete(dir, true);
+        }
+
+        /// <summary>
+        /// Puts lrzsz's rb on the port. Its messages go to a file, not to the test host's output.
+        /// The shell keeps the line open after rb ends, so that rb's last answer gets through.
+        /// </summary>
+        void StartReceiver()
+        {
+            receiver = Rig.Socat(Port, "rb --ymodem --overwrite 2>../rb.log; echo $? > ../rb.status; sleep 60", Path.Combine(dir, "in"));
         }
 
         byte[] WriteFile(int size)
@@ -61,6 +67,7 @@ namespace NW.Tests
         [Fact]
         public void FileArrivesWhole()
         {
+            StartReceiver();
             byte[] data = WriteFile(5000);
             ymodem.YmodemUploadFile(YModemType.YModem_1K, 0);
             Assert.Equal(new[] { true }, results);
@@ -70,8 +77,23 @@ namespace NW.Tests
         }
 
         [Fact]
+        public void UnansweredClosingBlockLeavesTheFileTaken()
+        {
+            receiver = Rig.Socat(Port, "python3 " + Path.Combine(Rig.Root, "tests", "closing_block_receiver.py"), dir);
+            WriteFile(3000);
+            ymodem.YmodemUploadFile(YModemType.YModem_1K, 0);
+            Assert.Equal(new[] { true }, results);
+            // The closing block, all zeros and a zero CRC, and no CAN after it.
+            byte[] closing = new byte[133];
+            closing[0] = 0x01;
+            closing[2] = 0xFF;
+            Assert.Equal(closing, File.ReadAllBytes(Path.Combine(dir, "after.bin")));
+        }
+
+        [Fact]
         public void StopCancelsTheTransfer()
         {
+            StartReceiver();
             WriteFile(300000);
             ymodem.NowDownloadProgressEvent += (sender, e) => ymodem.YmodemUploadFileStop();
             ymodem.YmodemUploadFile(YModemType.YModem_1K, 0);
