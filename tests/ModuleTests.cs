@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -59,6 +63,23 @@ namespace NW.Tests
             }
             control.Text = "";
             Rig.Click(form, button);
+        }
+
+        FieldInfo Field(string name)
+        {
+            return typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+        }
+
+        /// <summary>
+        /// Pumps the window's messages until thread ends, as the program's message loop would.
+        /// </summary>
+        static void PumpUntilDone(Thread thread)
+        {
+            while (thread.IsAlive)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
 
         string ModuleLog()
@@ -158,6 +179,73 @@ namespace NW.Tests
             Assert.NotEqual("", Text("MSG"));
             Rig.ClickLink(form, "Clear");
             Assert.Equal("", Text("MSG"));
+        }
+
+        [Fact]
+        public void ModuleAnswersShowInTheLog()
+        {
+            Rig.Find<TabControl>(form, "cmd_tb").SelectedIndex = 1;
+            Rig.Click(form, "fwcode");
+            Thread.Sleep(300);
+            // Mono's SerialPort never raises DataReceived: it is raised here as .NET Framework
+            // raises it, on a worker thread.
+            var port = (SerialPort)Field("serialPort1").GetValue(form);
+            var e = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null);
+            var onDataReceived = typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
+            var raise = new Thread(() => onDataReceived.Invoke(port, new[] { e }));
+            raise.Start();
+            PumpUntilDone(raise);
+            Assert.Contains("STANDIN-1.0", Text("MSG"));
+        }
+
+        [Fact]
+        public void FirmwareDownloadSendsTheFile()
+        {
+            var data = new byte[5000];
+            new Random(5000).NextBytes(data);
+            string file = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "upload")).FullName, "firmware.bin");
+            File.WriteAllBytes(file, data);
+            // As Ymodem_Open_file_Click keeps the file chosen in its dialog.
+            Field("_updatePath").SetValue(form, file);
+            Field("_loadUpdateFileStatus").SetValue(form, true);
+            // "Please Wait" and the result box are modal: a user's OK closes each. Mono's message
+            // box keeps its text in msgbox_text.
+            bool done = false;
+            var shown = new List<string>();
+            var user = new Thread(() =>
+            {
+                while (!done)
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToArray())
+                    {
+                        try
+                        {
+                            shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                            box.BeginInvoke(new Action(box.Close));
+                        }
+                        catch (InvalidOperationException)
+                        {
+                            // Closed already.
+                        }
+                    }
+                    Thread.Sleep(500);
+                }
+            });
+            user.Start();
+            try
+            {
+                Rig.Find<TabControl>(form, "cmd_tb").SelectedIndex = 1;
+                Rig.Click(form, "Ymodem_Down");
+                PumpUntilDone((Thread)Field("_fileDownloadThread").GetValue(form));
+            }
+            finally
+            {
+                done = true;
+                user.Join();
+            }
+            Assert.Contains("下载成功！", shown);
+            Assert.Equal(data, File.ReadAllBytes(Path.Combine(dir, "firmware.bin")));
+            Assert.Equal("100 %", Text("label_UploadProgress"));
         }
     }
 }

@@ -34,21 +34,11 @@ namespace NW.Tests
             Directory.Delete(dir, true);
         }
 
-        /// <summary>
-        /// Puts lrzsz's rb on the port. Its messages go to a file, not to the test host's output.
-        /// The shell keeps the line open after rb ends, so that rb's last answer gets through.
-        /// </summary>
-        void StartReceiver()
-        {
-            receiver = Rig.Socat(Port, "rb --ymodem --overwrite 2>../rb.log; echo $? > ../rb.status; sleep 60", Path.Combine(dir, "in"));
-        }
-
-        byte[] WriteFile(int size)
+        void WriteFile(int size)
         {
             var data = new byte[size];
             new Random(size).NextBytes(data);
             File.WriteAllBytes(ymodem.path, data);
-            return data;
         }
 
         /// <summary>
@@ -65,24 +55,13 @@ namespace NW.Tests
         }
 
         [Fact]
-        public void FileArrivesWhole()
-        {
-            StartReceiver();
-            byte[] data = WriteFile(5000);
-            ymodem.YmodemUploadFile(YModemType.YModem_1K, 0);
-            Assert.Equal(new[] { true }, results);
-            Assert.Equal(new[] { 20, 40, 60, 80, 100 }, progress);
-            Assert.Equal("0", ReceiverStatus());
-            Assert.Equal(data, File.ReadAllBytes(Path.Combine(dir, "in", "firmware.bin")));
-        }
-
-        [Fact]
         public void UnansweredClosingBlockLeavesTheFileTaken()
         {
             receiver = Rig.Socat(Port, "python3 " + Path.Combine(Rig.Root, "tests", "closing_block_receiver.py"), dir);
             WriteFile(3000);
             ymodem.YmodemUploadFile(YModemType.YModem_1K, 0);
             Assert.Equal(new[] { true }, results);
+            Assert.Equal(new[] { 33, 66, 100 }, progress);
             // The closing block, all zeros and a zero CRC, and no CAN after it.
             byte[] closing = new byte[133];
             closing[0] = 0x01;
@@ -93,7 +72,9 @@ namespace NW.Tests
         [Fact]
         public void StopCancelsTheTransfer()
         {
-            StartReceiver();
+            // rb's messages go to a file, not to the test host's output. The shell keeps the line
+            // open after rb ends, so that rb's last answer gets through.
+            receiver = Rig.Socat(Port, "rb --ymodem --overwrite 2>../rb.log; echo $? > ../rb.status; sleep 60", Path.Combine(dir, "in"));
             WriteFile(300000);
             ymodem.NowDownloadProgressEvent += (sender, e) => ymodem.YmodemUploadFileStop();
             ymodem.YmodemUploadFile(YModemType.YModem_1K, 0);
