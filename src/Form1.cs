@@ -28,9 +28,9 @@ namespace NW
         /// <summary>
         /// Wait in milliseconds between sending a query and reading the reply, indexed by baudnow.
         /// The three entries line up with the items of Uart_Stop_CB (2400, 4800, 9600), so a new
-        /// speed there needs its own wait here. At about 10 bits per byte each wait leaves room for
-        /// roughly 60 to 67 bytes: 2400 / 10 × 0.25 s = 60, 4800 / 10 × 0.13 s ≈ 62, 9600 / 10 ×
-        /// 0.07 s ≈ 67.
+        /// speed there needs its own wait here and in Uart_Bt_Click's choice of baudnow. At about
+        /// 10 bits per byte each wait leaves room for roughly 60 to 67 bytes: 2400 / 10 × 0.25 s =
+        /// 60, 4800 / 10 × 0.13 s ≈ 62, 9600 / 10 × 0.07 s ≈ 67.
         /// </summary>
         int[] baudtime = { 250, 130, 70 };
         /// <summary>
@@ -121,8 +121,9 @@ namespace NW
                         serialPort1.Open();
                         Uart_Bt.Text = "关闭串口";
                         // baudnow changes only after Open succeeds, so the read waits follow the
-                        // speed actually in use.
-                        baudnow = Uart_Stop_CB.SelectedIndex;
+                        // speed actually in use. They follow the speed itself, since a typed speed
+                        // selects no item: below 4800 2400's, below 9600 4800's, else 9600's.
+                        baudnow = serialPort1.BaudRate < 4800 ? 0 : serialPort1.BaudRate < 9600 ? 1 : 2;
                         // Lets DataReceived show incoming data from now on.
                         uart_flag = false;
                     }
@@ -150,7 +151,7 @@ namespace NW
                         serialPort1.Parity = (Parity)Uart_Para_CB.SelectedIndex;
                         serialPort1.Open();
                         Uart_Bt.Text = "Close Uart";
-                        baudnow = Uart_Stop_CB.SelectedIndex;
+                        baudnow = serialPort1.BaudRate < 4800 ? 0 : serialPort1.BaudRate < 9600 ? 1 : 2;
                         uart_flag = false;
                     }
                 }

@@ -93,8 +93,13 @@ namespace NW.Tests
         {
             Rig.Click(form, "Uart_Bt");
             Assert.Equal("打开串口", Text("Uart_Bt"));
+            // A speed typed into the box selects no item.
+            Box("Uart_Stop_CB").SelectedIndex = -1;
+            Box("Uart_Stop_CB").Text = "19200";
             Rig.Click(form, "Uart_Bt");
             Assert.Equal("关闭串口", Text("Uart_Bt"));
+            Read("region_read", "region_cb");
+            Assert.Equal("EU868", Text("region_cb"));
         }
 
         [Fact]
