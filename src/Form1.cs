@@ -2339,6 +2339,12 @@ namespace NW
         private bool FileDownloadProc()
         {
             byte[] Check = new byte[8] { 0x41, 0x54, 0x2B, 0x49, 0x41, 0x50, 0x0D, 0x0A };
+            // With the port closed the module cannot be told to take the file: the download fails.
+            if (!serialPort1.IsOpen)
+            {
+                DownloadFinishEvent(false, EventArgs.Empty);
+                return false;
+            }
             // Clears old input so nothing stale is waiting when the module answers.
             serialPort1.DiscardInBuffer();
             serialPort1.Write(Check, 0, Check.Length);
@@ -2358,6 +2364,8 @@ namespace NW
             // serialPort1 has to release the port because ymodem is handed the same port name, and
             // on Windows a COM port can be open through only one handle at a time.
             serialPort1.Close();
+            // The button follows the closed port, so its next click opens the port again.
+            this.Invoke(new Action(() => { Uart_Bt.Text = language == 0 ? "打开串口" : "Open Uart"; }));
 
             {
                 // Transfers always use 1K blocks.
@@ -2368,7 +2376,7 @@ namespace NW
             // Subscribing again on the old object would fire them twice per event.
             ymodem = new Ymodem();
             ymodem.path = _updatePath;
-            ymodem.portName = Uart_Com.Text;
+            ymodem.portName = serialPort1.PortName;
             // The transfer speed is fixed at 115200, whatever speed was chosen for the AT
             // commands.
             ymodem.baudRate = 115200;

@@ -203,16 +203,11 @@ namespace NW.Tests
             Assert.Contains("STANDIN-1.0", Text("MSG"));
         }
 
-        [Fact]
-        public void FirmwareDownloadSendsTheFile()
+        /// <summary>
+        /// Presses Download and waits for the transfer thread; gives back the message boxes' text.
+        /// </summary>
+        List<string> Download()
         {
-            var data = new byte[5000];
-            new Random(5000).NextBytes(data);
-            string file = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "upload")).FullName, "firmware.bin");
-            File.WriteAllBytes(file, data);
-            // As Ymodem_Open_file_Click keeps the file chosen in its dialog.
-            Field("_updatePath").SetValue(form, file);
-            Field("_loadUpdateFileStatus").SetValue(form, true);
             // "Please Wait" and the result box are modal: a user's OK closes each. Mono's message
             // box keeps its text in msgbox_text.
             bool done = false;
@@ -248,9 +243,31 @@ namespace NW.Tests
                 done = true;
                 user.Join();
             }
-            Assert.Contains("下载成功！", shown);
+            return shown;
+        }
+
+        [Fact]
+        public void FirmwareDownloadSendsTheFile()
+        {
+            var data = new byte[5000];
+            new Random(5000).NextBytes(data);
+            string file = Path.Combine(Directory.CreateDirectory(Path.Combine(dir, "upload")).FullName, "firmware.bin");
+            File.WriteAllBytes(file, data);
+            // As Ymodem_Open_file_Click keeps the file chosen in its dialog.
+            Field("_updatePath").SetValue(form, file);
+            Field("_loadUpdateFileStatus").SetValue(form, true);
+            Rig.Click(form, "Uart_Bt");
+            Assert.Contains("下载失败！", Download());
+            Rig.Click(form, "Uart_Bt");
+            Assert.Contains("下载成功！", Download());
             Assert.Equal(data, File.ReadAllBytes(Path.Combine(dir, "firmware.bin")));
             Assert.Equal("100 %", Text("label_UploadProgress"));
+            // The transfer leaves the port closed; the button says so and opens it again.
+            Assert.Equal("打开串口", Text("Uart_Bt"));
+            Rig.Click(form, "Uart_Bt");
+            Rig.Find<TabControl>(form, "cmd_tb").SelectedIndex = 0;
+            Read("region_read", "region_cb");
+            Assert.Equal("EU868", Text("region_cb"));
         }
     }
 }
