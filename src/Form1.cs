@@ -763,6 +763,11 @@ namespace NW
                 // Gives the rest of a reply 100 ms to arrive, so it is read and shown as one block
                 // instead of several fragments. The count is taken again after the wait.
                 System.Threading.Thread.Sleep(100);
+                // A read button that sent its query during the wait takes the reply itself.
+                if (uart_flag == true)
+                {
+                    return;
+                }
                 count = serialPort1.BytesToRead;
 
                 Byte[] receivedData = new Byte[count];
