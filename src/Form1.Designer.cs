@@ -176,7 +176,7 @@ namespace NW
             this.Link_Check.TabIndex = 29;
             this.Link_Check.Text = "网络连接";
             this.Link_Check.UseVisualStyleBackColor = true;
-            this.Link_Check.Click += new System.EventHandler(this.button1_Click);
+            this.Link_Check.Click += new System.EventHandler(this.Link_Check_Click);
             // 
             // Uart_Para
             // 
@@ -235,7 +235,7 @@ namespace NW
             this.Local_Time.TabIndex = 28;
             this.Local_Time.Text = "本地时间";
             this.Local_Time.UseVisualStyleBackColor = true;
-            this.Local_Time.Click += new System.EventHandler(this.button2_Click);
+            this.Local_Time.Click += new System.EventHandler(this.Local_Time_Click);
             // 
             // Uart_Com_Lb
             // 

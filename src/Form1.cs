@@ -731,16 +731,16 @@ namespace NW
         /// <summary>
         /// 本地时间查询
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void Local_Time_Click(object sender, EventArgs e)
         {
             string str = "AT+" + cmd.AT_LTIME + "=?" + "\r\n";
             serialPort1.Write(str);
         }
 
         /// <summary>
-        /// Wired to Link_Check. AT_LINKC is sent with no "=?".
+        /// AT_LINKC is sent with no "=?".
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void Link_Check_Click(object sender, EventArgs e)
         {
             string str = "AT+" + cmd.AT_LINKC + "\r\n";
             serialPort1.Write(str);
