@@ -24,7 +24,7 @@ namespace NW
             this.Uart_Para = new System.Windows.Forms.Label();
             this.Uart_Para_CB = new System.Windows.Forms.ComboBox();
             this.Uart_Baud = new System.Windows.Forms.Label();
-            this.Uart_Stop_CB = new System.Windows.Forms.ComboBox();
+            this.Uart_Baud_CB = new System.Windows.Forms.ComboBox();
             this.Local_Time = new System.Windows.Forms.Button();
             this.Uart_Com_Lb = new System.Windows.Forms.Label();
             this.RE = new System.Windows.Forms.Button();
@@ -150,7 +150,7 @@ namespace NW
             this.uart_panel.Controls.Add(this.Uart_Para);
             this.uart_panel.Controls.Add(this.Uart_Para_CB);
             this.uart_panel.Controls.Add(this.Uart_Baud);
-            this.uart_panel.Controls.Add(this.Uart_Stop_CB);
+            this.uart_panel.Controls.Add(this.Uart_Baud_CB);
             this.uart_panel.Controls.Add(this.Local_Time);
             this.uart_panel.Controls.Add(this.Uart_Com_Lb);
             this.uart_panel.Controls.Add(this.RE);
@@ -212,19 +212,19 @@ namespace NW
             this.Uart_Baud.TabIndex = 25;
             this.Uart_Baud.Text = "波特率";
             // 
-            // Uart_Stop_CB
+            // Uart_Baud_CB
             // 
-            this.Uart_Stop_CB.FormattingEnabled = true;
-            this.Uart_Stop_CB.Items.AddRange(new object[] {
+            this.Uart_Baud_CB.FormattingEnabled = true;
+            this.Uart_Baud_CB.Items.AddRange(new object[] {
             "2400",
             "4800",
             "9600"});
-            this.Uart_Stop_CB.Location = new System.Drawing.Point(63, 9);
-            this.Uart_Stop_CB.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.Uart_Stop_CB.Name = "Uart_Stop_CB";
-            this.Uart_Stop_CB.Size = new System.Drawing.Size(92, 23);
-            this.Uart_Stop_CB.TabIndex = 24;
-            this.Uart_Stop_CB.Text = "9600";
+            this.Uart_Baud_CB.Location = new System.Drawing.Point(63, 9);
+            this.Uart_Baud_CB.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.Uart_Baud_CB.Name = "Uart_Baud_CB";
+            this.Uart_Baud_CB.Size = new System.Drawing.Size(92, 23);
+            this.Uart_Baud_CB.TabIndex = 24;
+            this.Uart_Baud_CB.Text = "9600";
             // 
             // Local_Time
             // 
@@ -1420,7 +1420,7 @@ namespace NW
         private System.Windows.Forms.Label Uart_Para;
         private System.Windows.Forms.ComboBox Uart_Para_CB;
         private System.Windows.Forms.Label Uart_Baud;
-        private System.Windows.Forms.ComboBox Uart_Stop_CB;
+        private System.Windows.Forms.ComboBox Uart_Baud_CB;
         private System.Windows.Forms.Label Uart_Com_Lb;
         private System.Windows.Forms.Button RE;
         private System.Windows.Forms.Button FR;

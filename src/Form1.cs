@@ -27,7 +27,7 @@ namespace NW
 
         /// <summary>
         /// Wait in milliseconds between sending a query and reading the reply, indexed by baudnow.
-        /// The three entries line up with the items of Uart_Stop_CB (2400, 4800, 9600), so a new
+        /// The three entries line up with the items of Uart_Baud_CB (2400, 4800, 9600), so a new
         /// speed there needs its own wait here and in Uart_Bt_Click's choice of baudnow. At about
         /// 10 bits per byte each wait leaves room for roughly 60 to 67 bytes: 2400 / 10 × 0.25 s =
         /// 60, 4800 / 10 × 0.13 s ≈ 62, 9600 / 10 × 0.07 s ≈ 67.
@@ -113,7 +113,7 @@ namespace NW
                         serialPort1.PortName = Uart_Com.Text;
                         // The speed comes from the combo text. A non-numeric entry throws and
                         // lands in the catch, which closes the port.
-                        serialPort1.BaudRate = Convert.ToInt32(Uart_Stop_CB.Text);
+                        serialPort1.BaudRate = Convert.ToInt32(Uart_Baud_CB.Text);
                         // The items None, Odd and Even sit at the positions of Parity.None,
                         // Parity.Odd and Parity.Even (0, 1, 2). With no item selected the index is
                         // -1, which the Parity setter rejects and the catch handles.
@@ -147,7 +147,7 @@ namespace NW
                     else
                     {
                         serialPort1.PortName = Uart_Com.Text;
-                        serialPort1.BaudRate = Convert.ToInt32(Uart_Stop_CB.Text);
+                        serialPort1.BaudRate = Convert.ToInt32(Uart_Baud_CB.Text);
                         serialPort1.Parity = (Parity)Uart_Para_CB.SelectedIndex;
                         serialPort1.Open();
                         Uart_Bt.Text = "Close Uart";

@@ -28,7 +28,7 @@ namespace NW.Tests
             Rig.Raise(Box("Uart_Com"), "OnClick", EventArgs.Empty);
             Assert.Contains(Port, Box("Uart_Com").Items.Cast<string>());
             Box("Uart_Com").SelectedItem = Port;
-            Box("Uart_Stop_CB").SelectedIndex = 0;
+            Box("Uart_Baud_CB").SelectedIndex = 0;
             Rig.Click(form, "Uart_Bt");
             Assert.Equal("关闭串口", Text("Uart_Bt"));
         }
@@ -94,8 +94,8 @@ namespace NW.Tests
             Rig.Click(form, "Uart_Bt");
             Assert.Equal("打开串口", Text("Uart_Bt"));
             // A speed typed into the box selects no item.
-            Box("Uart_Stop_CB").SelectedIndex = -1;
-            Box("Uart_Stop_CB").Text = "19200";
+            Box("Uart_Baud_CB").SelectedIndex = -1;
+            Box("Uart_Baud_CB").Text = "19200";
             Rig.Click(form, "Uart_Bt");
             Assert.Equal("关闭串口", Text("Uart_Bt"));
             Read("region_read", "region_cb");
