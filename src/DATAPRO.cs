@@ -19,16 +19,14 @@ namespace NW
                 arr[0] = a;
                 arr[1] = b;
                 c.CopyTo(arr, 2);
-                byte[] arr1 = dateAdd(arr);
-                return arr1;
+                return dateAdd(arr);
             }
             else
             {
                 byte[] arr = new byte[2];
                 arr[0] = a;
                 arr[1] = b;
-                byte[] arr1 = dateAdd(arr);
-                return arr1;
+                return dateAdd(arr);
             }
 
         }
@@ -171,15 +169,13 @@ namespace NW
                 int ss = Convert.ToInt32(ssd[i]);
                 cTemp[i] = Convert.ToChar(ss);
             }
-            string outputString = new string(cTemp);
-            return outputString;
+            return new string(cTemp);
         }
 
         public string BYTE_TO_ASCLL(byte[] data)
         {
             // Bytes above 0x7F decode as '?', and the result is uppercased.
-            string string1 = System.Text.Encoding.ASCII.GetString(data).ToUpper();
-            return string1;
+            return System.Text.Encoding.ASCII.GetString(data).ToUpper();
         }
 
         public byte[] HexStringToBinary(string hexstring) // 16进制的字符串2转成Binary
@@ -198,8 +194,7 @@ namespace NW
         public byte[] stringtobyte(string str)
         {
             // Encoding.Default is the system ANSI code page, so the bytes depend on the machine.
-            byte[] bytestr = System.Text.Encoding.Default.GetBytes(str);
-            return bytestr;
+            return System.Text.Encoding.Default.GetBytes(str);
         }
     }
 }

@@ -197,8 +197,7 @@ namespace NW
             double s;
             do
             {
-                TimeSpan spand = (DateTime.Now - now);
-                s = spand.TotalMilliseconds;
+                s = (DateTime.Now - now).TotalMilliseconds;
                 Thread.Sleep(10);
                 Application.DoEvents();
             } while (s < delayTime);
@@ -856,10 +855,9 @@ namespace NW
         /// </summary>
         private void cmddata_pro(byte[] readdata, CMD.CMD_ATT temp_att)
         {
-            string serialPort1rebuffer;
             // On .NET Framework, Encoding.Default is the system ANSI code page, so bytes above
             // 0x7F are shown as characters of that code page.
-            serialPort1rebuffer = System.Text.Encoding.Default.GetString(readdata);
+            string serialPort1rebuffer = System.Text.Encoding.Default.GetString(readdata);
 
             if (temp_att.p == CMD.P.R || temp_att.p == CMD.P.RW)
             {
@@ -883,8 +881,7 @@ namespace NW
 
         private void Readbuffer(byte[] readdata)
         {
-            string serialPort1rebuffer;
-            serialPort1rebuffer = System.Text.Encoding.Default.GetString(readdata);
+            string serialPort1rebuffer = System.Text.Encoding.Default.GetString(readdata);
             if (language == 0)
             {
                 MSG.AppendText(serialPort1rebuffer + "\r\n");
@@ -1122,8 +1119,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 // Splitting on '=', ':' and '\r' puts each returned value in its own part. For
                 // example "2:0\r\nOK" gives "2", "0" and "\nOK".
                 string[] str2 = serialPort1rebuffer.Split('=', ':', '\r');
@@ -1185,8 +1181,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1230,8 +1225,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1274,8 +1268,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1317,8 +1310,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1360,8 +1352,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1403,8 +1394,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1446,8 +1436,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1500,8 +1489,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1552,8 +1540,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1604,8 +1591,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 // Split only on '\r', so a colon inside the value is kept. "01:02\r\n" gives
                 // "01:02" here, where a split on ':' as well would give "01". The mask and both
                 // join delays are read the same way.
@@ -1659,8 +1645,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1711,8 +1696,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1763,8 +1747,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1815,8 +1798,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split('\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1867,8 +1849,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1910,8 +1891,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split(':', '\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -1953,8 +1933,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split('\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -2005,8 +1984,7 @@ namespace NW
             {
                 Byte[] receivedData = new Byte[count];
                 serialPort1.Read(receivedData, 0, count);
-                string serialPort1rebuffer;
-                serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
+                string serialPort1rebuffer = System.Text.Encoding.Default.GetString(receivedData);
                 string[] str2 = serialPort1rebuffer.Split('\r');
                 int j = 0;
                 foreach (CMD.CMD_ATT temp_att in att_list)
@@ -2410,9 +2388,8 @@ namespace NW
             // sender carries the result as a boxed bool. Any other type throws
             // InvalidCastException.
             bool result = (bool)sender;
-            DownloadFinish df = new DownloadFinish(UploadFileResult);
             // Runs the result box on the UI thread.
-            this.Invoke(df, result);
+            this.Invoke(new DownloadFinish(UploadFileResult), result);
         }
 
 
