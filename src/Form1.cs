@@ -1162,9 +1162,7 @@ namespace NW
             // Cleared once the reply has been taken, so later data goes back through DataReceived
             // into the log.
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void loglevel_read_Click(object sender, EventArgs e)
@@ -1206,9 +1204,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void parity_read_Click(object sender, EventArgs e)
@@ -1250,9 +1246,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void region_read_Click(object sender, EventArgs e)
@@ -1293,9 +1287,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void cclass_read_Click(object sender, EventArgs e)
@@ -1335,9 +1327,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void dutycycle_read_Click(object sender, EventArgs e)
@@ -1377,9 +1367,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void ctxp_read_Click(object sender, EventArgs e)
@@ -1419,9 +1407,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void cappeui_read_Click(object sender, EventArgs e)
@@ -1472,9 +1458,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void cdeveui_read_Click(object sender, EventArgs e)
@@ -1523,9 +1507,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void appkey_read_Click(object sender, EventArgs e)
@@ -1574,9 +1556,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void devaddr_read_Click(object sender, EventArgs e)
@@ -1628,9 +1608,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void appskey_read_Click(object sender, EventArgs e)
@@ -1679,9 +1657,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void nwkskey_read_Click(object sender, EventArgs e)
@@ -1730,9 +1706,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void nwkid_read_Click(object sender, EventArgs e)
@@ -1781,9 +1755,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void freqbandmask_read_Click(object sender, EventArgs e)
@@ -1832,9 +1804,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void cadr_read_Click(object sender, EventArgs e)
@@ -1874,9 +1844,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void rate_read_Click(object sender, EventArgs e)
@@ -1916,9 +1884,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void jn1dl_read_Click(object sender, EventArgs e)
@@ -1967,9 +1933,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         private void jn2dl_read_Click(object sender, EventArgs e)
@@ -2018,9 +1982,7 @@ namespace NW
 
             }
             uart_flag = false;
-            {
-                MSG.AppendText("Success" + "\r\n");
-            }
+            MSG.AppendText("Success" + "\r\n");
         }
 
         /// <summary>
@@ -2350,10 +2312,8 @@ namespace NW
             // The button follows the closed port, so its next click opens the port again.
             this.Invoke(new Action(() => { Uart_Bt.Text = language == 0 ? "打开串口" : "Open Uart"; }));
 
-            {
-                // Transfers always use 1K blocks.
-                _yModemType = YModemType.YModem_1K;
-            }
+            // Transfers always use 1K blocks.
+            _yModemType = YModemType.YModem_1K;
 
             // A fresh Ymodem for each run, so the two handlers below are attached exactly once.
             // Subscribing again on the old object would fire them twice per event.
